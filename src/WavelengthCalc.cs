@@ -102,9 +102,7 @@ namespace Radio_Calculations
 			}
 			else if (wavelengthDivider.SelectedIndex == 3) // 3/4 wave
 			{
-				// 1.33 only approximates 4/3, so the 3/4 wave result comes out slightly longer
-				// than an exact three quarters.
-				multiplier = 1.33;
+				multiplier = 4.0 / 3.0;
 			}
 			else if (wavelengthDivider.SelectedIndex == 4) // full wave
 			{

@@ -34,6 +34,7 @@ namespace Radio_Calculations.Tests
     {
         [Theory]
         [InlineData("27.205", 2, 4, "36.1542 Feet", "433.8504 Inches", "11.0198 Meters")]  // the defaults
+        [InlineData("100", 2, 3, "7.3767 Feet", "88.5207 Inches", "2.2484 Meters")]       // 3/4 wave
         public void CalculateFillsFeetInchesAndMeters(string freq, int range, int divider, string feet, string inches, string meters)
         {
             using (var form = new WavelengthCalc())
