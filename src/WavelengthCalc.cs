@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
+using System.Globalization;
 
 namespace Radio_Calculations
 {
@@ -63,26 +64,34 @@ namespace Radio_Calculations
 		// Calculate the wavelengths.
 		private void doCalc()
 		{
+			// The box takes digits and one '.', so '.' is the decimal point in every culture. An empty
+			// box or a lone '.' is no frequency: the lengths are cleared.
+			if (!double.TryParse(txtFreq.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out double freq))
+			{
+				wLFT.Text = wLIN.Text = wLM.Text = "";
+				return;
+			}
+
 			// Deterime which Frequency we are calculating on 
 			if (fregRange.SelectedIndex == 0)
 			{
 				// Hz calculation
-				f = Convert.ToDouble(txtFreq.Text);
+				f = freq;
 			}
 			else if (fregRange.SelectedIndex == 1)
 			{
 				// kHz calculation 
-				f = (Convert.ToDouble(txtFreq.Text) * 1000);
+				f = (freq * 1000);
 			}
 			else if (fregRange.SelectedIndex == 2) // MHz selected in drop down
 			{
 				//MHz calculation 
-				f = (Convert.ToDouble(txtFreq.Text) * 1000000);
+				f = (freq * 1000000);
 			}
 			else if (fregRange.SelectedIndex == 3)  // GHz selected in drop down
 			{
 				// GHz calculation
-				f = (Convert.ToDouble(txtFreq.Text) * 1000000000);
+				f = (freq * 1000000000);
 			}
 
 			// Determine the wavelength we are calculating on 

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 using Radio_Calculations;
@@ -98,19 +99,31 @@ namespace Radio_Calculations.Tests
         [InlineData("27.205", 2, 4, "36.1542 Feet", "433.8504 Inches", "11.0198 Meters")]  // the defaults
         [InlineData("100", 2, 3, "7.3767 Feet", "88.5207 Inches", "2.2484 Meters")]       // 3/4 wave
         [InlineData("7150", 1, 4, "137.5623 Feet", "1650.748 Inches", "41.929 Meters")]   // kHz
-        public void CalculateFillsFeetInchesAndMeters(string freq, int range, int divider, string feet, string inches, string meters)
+        [InlineData("", 2, 4, "", "", "")]                                                 // an empty box
+        [InlineData("27.205", 2, 4, "36,1542 Feet", "433,8504 Inches", "11,0198 Meters", "de-DE")]  // ',' culture
+        // each row runs in the culture it names, the invariant culture where it names none
+        public void CalculateFillsFeetInchesAndMeters(string freq, int range, int divider, string feet, string inches, string meters, string culture = "")
         {
-            using (var form = new WavelengthCalc())
+            var userCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo(culture);
+            try
             {
-                form.Show();
-                form.Controls["txtFreq"].Text = freq;
-                ((ComboBox)form.Controls["fregRange"]).SelectedIndex = range;
-                ((ComboBox)form.Controls["wavelengthDivider"]).SelectedIndex = divider;
-                ((Button)form.Controls["calculate"]).PerformClick();
+                using (var form = new WavelengthCalc())
+                {
+                    form.Show();
+                    form.Controls["txtFreq"].Text = freq;
+                    ((ComboBox)form.Controls["fregRange"]).SelectedIndex = range;
+                    ((ComboBox)form.Controls["wavelengthDivider"]).SelectedIndex = divider;
+                    ((Button)form.Controls["calculate"]).PerformClick();
 
-                Assert.Equal(feet, form.Controls["wLFT"].Text);
-                Assert.Equal(inches, form.Controls["wLIN"].Text);
-                Assert.Equal(meters, form.Controls["wLM"].Text);
+                    Assert.Equal(feet, form.Controls["wLFT"].Text);
+                    Assert.Equal(inches, form.Controls["wLIN"].Text);
+                    Assert.Equal(meters, form.Controls["wLM"].Text);
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = userCulture;
             }
         }
 
