@@ -18,9 +18,9 @@ namespace Radio_Calculations
 
         double tempCoefDigit;
         double multiplier;
-        double testVariable;
-        string testVariable2;
-        double testVariable3;
+        double resistance;
+        string significantDigits;
+        double scaledResistance;
 
         //Opening form, things the application does when it is opened
         public ResistorCalc()
@@ -687,34 +687,34 @@ namespace Radio_Calculations
                     // The digits are joined as text and then parsed, so "4" and "7" become 47
                     // rather than 11. The second and third lists start at Black, so their index
                     // already equals the digit.
-                    testVariable2 = firstBandDigit + secondBandDigit;
+                    significantDigits = firstBandDigit + secondBandDigit;
 
                     // Example: Yellow, Violet, Red gives "47" times convertToMulti(2) = 100, which
                     // is 4700, shown as "4.7k Ω".
-                    testVariable = int.Parse(testVariable2) * convertToMulti(multiBandDigit);
+                    resistance = int.Parse(significantDigits) * convertToMulti(multiBandDigit);
                     // The value is a double, so Gold and Silver multipliers can give fractions
                     // below 1000: Brown, Black, Silver is 10 × 0.01 = 0.1 Ω.
-                    if (testVariable < 1000)
+                    if (resistance < 1000)
                     {
-                        txtResistance.Text = Convert.ToString(testVariable) + " Ω";
+                        txtResistance.Text = Convert.ToString(resistance) + " Ω";
                     }
-                    else if (testVariable >= 1000 && testVariable < 1000000)
+                    else if (resistance >= 1000 && resistance < 1000000)
                     {
                         // Dividing in double keeps the decimals, so 4700 shows as 4.7 and not 4.
                         // Each band of ranges starts where the one before it ends, so every
                         // non-negative value lands in exactly one branch.
-                        testVariable3 = testVariable / 1000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "k Ω";
+                        scaledResistance = resistance / 1000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "k Ω";
                     }
-                    else if (testVariable >= 1000000 && testVariable < 1000000000)
+                    else if (resistance >= 1000000 && resistance < 1000000000)
                     {
-                        testVariable3 = testVariable / 1000000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "M Ω";
+                        scaledResistance = resistance / 1000000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "M Ω";
                     }
-                    else if (testVariable >= 1000000000)
+                    else if (resistance >= 1000000000)
                     {
-                        testVariable3 = testVariable / 1000000000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "G Ω";
+                        scaledResistance = resistance / 1000000000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "G Ω";
                     }
                     // The 3-band layout has no tolerance band, so this mode always shows 20 %.
                     txtTolerance.Text = "20 %";
@@ -726,27 +726,27 @@ namespace Radio_Calculations
             {
                 if (dropFirstBand.SelectedIndex >= 0 && dropSecondBand.SelectedIndex >= 0 && dropMultiplier.SelectedIndex >= 0)
                 {
-                    testVariable2 = firstBandDigit + secondBandDigit;
+                    significantDigits = firstBandDigit + secondBandDigit;
 
-                    testVariable = int.Parse(testVariable2) * convertToMulti(multiBandDigit);
-                    if (testVariable < 1000)
+                    resistance = int.Parse(significantDigits) * convertToMulti(multiBandDigit);
+                    if (resistance < 1000)
                     {
-                        txtResistance.Text = Convert.ToString(testVariable) + " Ω";
+                        txtResistance.Text = Convert.ToString(resistance) + " Ω";
                     }
-                    else if (testVariable >= 1000 && testVariable < 1000000)
+                    else if (resistance >= 1000 && resistance < 1000000)
                     {
-                        testVariable3 = testVariable / 1000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "k Ω";
+                        scaledResistance = resistance / 1000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "k Ω";
                     }
-                    else if (testVariable >= 1000000 && testVariable < 1000000000)
+                    else if (resistance >= 1000000 && resistance < 1000000000)
                     {
-                        testVariable3 = testVariable / 1000000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "M Ω";
+                        scaledResistance = resistance / 1000000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "M Ω";
                     }
-                    else if (testVariable >= 1000000000)
+                    else if (resistance >= 1000000000)
                     {
-                        testVariable3 = testVariable / 1000000000;
-                        txtResistance.Text = Convert.ToString(testVariable3 ) + "G Ω";
+                        scaledResistance = resistance / 1000000000;
+                        txtResistance.Text = Convert.ToString(scaledResistance ) + "G Ω";
                     }
 
                     calcTolerance(dropTolerance.SelectedIndex);
@@ -759,27 +759,27 @@ namespace Radio_Calculations
                     // With three significant digits the largest string is "999". With the White
                     // multiplier that is 999 × 10^9, which still fits in a double and lands in the
                     // G branch.
-                    testVariable2 = firstBandDigit + secondBandDigit + thirdBandDigit;
+                    significantDigits = firstBandDigit + secondBandDigit + thirdBandDigit;
 
-                    testVariable = int.Parse(testVariable2) * convertToMulti(multiBandDigit);
-                    if (testVariable < 1000)
+                    resistance = int.Parse(significantDigits) * convertToMulti(multiBandDigit);
+                    if (resistance < 1000)
                     {
-                        txtResistance.Text = Convert.ToString(testVariable) + " Ω";
+                        txtResistance.Text = Convert.ToString(resistance) + " Ω";
                     }
-                    else if (testVariable >= 1000 && testVariable < 1000000)
+                    else if (resistance >= 1000 && resistance < 1000000)
                     {
-                        testVariable3 = testVariable / 1000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "k Ω";
+                        scaledResistance = resistance / 1000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "k Ω";
                     }
-                    else if (testVariable >= 1000000 && testVariable < 1000000000)
+                    else if (resistance >= 1000000 && resistance < 1000000000)
                     {
-                        testVariable3 = testVariable / 1000000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "M Ω";
+                        scaledResistance = resistance / 1000000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "M Ω";
                     }
-                    else if (testVariable >= 1000000000)
+                    else if (resistance >= 1000000000)
                     {
-                        testVariable3 = testVariable / 1000000000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "G Ω";
+                        scaledResistance = resistance / 1000000000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "G Ω";
                     }
 
                     calcTolerance(dropTolerance.SelectedIndex);
@@ -789,27 +789,27 @@ namespace Radio_Calculations
             {
                 if (dropFirstBand.SelectedIndex >= 0 && dropSecondBand.SelectedIndex >= 0 && dropMultiplier.SelectedIndex >= 0 && dropThirdBand.SelectedIndex >= 0)
                 {
-                    testVariable2 = firstBandDigit + secondBandDigit + thirdBandDigit;
+                    significantDigits = firstBandDigit + secondBandDigit + thirdBandDigit;
 
-                    testVariable = int.Parse(testVariable2) * convertToMulti(multiBandDigit);
-                    if (testVariable < 1000)
+                    resistance = int.Parse(significantDigits) * convertToMulti(multiBandDigit);
+                    if (resistance < 1000)
                     {
-                        txtResistance.Text = Convert.ToString(testVariable) + " Ω";
+                        txtResistance.Text = Convert.ToString(resistance) + " Ω";
                     }
-                    else if (testVariable >= 1000 && testVariable < 1000000)
+                    else if (resistance >= 1000 && resistance < 1000000)
                     {
-                        testVariable3 = testVariable / 1000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "k Ω";
+                        scaledResistance = resistance / 1000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "k Ω";
                     }
-                    else if (testVariable >= 1000000 && testVariable < 1000000000)
+                    else if (resistance >= 1000000 && resistance < 1000000000)
                     {
-                        testVariable3 = testVariable / 1000000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "M Ω";
+                        scaledResistance = resistance / 1000000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "M Ω";
                     }
-                    else if (testVariable >= 1000000000)
+                    else if (resistance >= 1000000000)
                     {
-                        testVariable3 = testVariable / 1000000000;
-                        txtResistance.Text = Convert.ToString(testVariable3) + "G Ω";
+                        scaledResistance = resistance / 1000000000;
+                        txtResistance.Text = Convert.ToString(scaledResistance) + "G Ω";
                     }
 
                     // Temperature coefficient text is only updated in 6-band mode. In the other
